@@ -25,4 +25,21 @@ namespace AxMicrosoft.WindowsDesktopSharingAPI
     public delegate void _IRDPSessionEvents_OnWindowCloseEventHandler(object sender, _IRDPSessionEvents_OnWindowCloseEvent e);
     public delegate void _IRDPSessionEvents_OnWindowOpenEventHandler(object sender, _IRDPSessionEvents_OnWindowOpenEvent e);
     public delegate void _IRDPSessionEvents_OnWindowUpdateEventHandler(object sender, _IRDPSessionEvents_OnWindowUpdateEvent e);
+    public class _IRDPSessionEvents_OnApplicationCloseEvent { public object pApplication; }
+    public class _IRDPSessionEvents_OnApplicationOpenEvent { public object pApplication; }
+    public class _IRDPSessionEvents_OnApplicationUpdateEvent { public object pApplication; }
+    public class _IRDPSessionEvents_OnAttendeeConnectedEvent { public object pAttendee; }
+    public class _IRDPSessionEvents_OnAttendeeDisconnectedEvent { public object pDisconnectInfo; }
+    public class _IRDPSessionEvents_OnAttendeeUpdateEvent { public object pAttendee; }
+    public class _IRDPSessionEvents_OnChannelDataReceivedEvent { public object pChannel; public int lAttendeeId; public string bstrData; }
+    public class _IRDPSessionEvents_OnChannelDataSentEvent { public object pChannel; public int lAttendeeId; public int bytesSent; }
+    public class _IRDPSessionEvents_OnConnectionTerminatedEvent { public int discReason; public int extendedInfo; }
+    public class _IRDPSessionEvents_OnControlLevelChangeRequestEvent { public object pAttendee; public int requestedLevel; }
+    public class _IRDPSessionEvents_OnErrorEvent { public object errorInfo; }
+    public class _IRDPSessionEvents_OnFocusReleasedEvent { public int iDirection; }
+    public class _IRDPSessionEvents_OnSharedDesktopSettingsChangedEvent { public int width; public int height; public int colordepth; }
+    public class _IRDPSessionEvents_OnSharedRectChangedEvent { public int left; public int top; public int right; public int bottom; }
+    public class _IRDPSessionEvents_OnWindowCloseEvent { public object pWindow; }
+    public class _IRDPSessionEvents_OnWindowOpenEvent { public object pWindow; }
+    public class _IRDPSessionEvents_OnWindowUpdateEvent { public object pWindow; }
 }
